@@ -1,0 +1,10 @@
+namespace AppCore
+{
+    /// <summary>
+    /// Exposes the platform accessibility manager to shared code.
+    /// </summary>
+    public interface IAccessibilityManagerProvider
+    {
+        IAccessibilityManager AccessibilityManager { get; }
+    }
+}
