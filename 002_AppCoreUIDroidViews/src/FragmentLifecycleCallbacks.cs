@@ -1,3 +1,5 @@
+using System;
+
 using Android.App;
 using Android.OS;
 using Android.Views;
@@ -11,4 +13,28 @@ namespace AppCoreUI.Droid.Views
 	public delegate void FragmentLifeCyclerEventHandler (
 		object sender,
 		OloFragmentLifecycleCallbacks.FragmentEventArgs e);
+
+	/// <summary>
+	/// Raises FragmentResumed when the platform reports that a fragment has resumed.
+	/// </summary>
+	public class OloFragmentLifecycleCallbacks : FragmentManager.FragmentLifecycleCallbacks
+	{
+		public event FragmentLifeCyclerEventHandler FragmentResumed;
+
+		public override void OnFragmentResumed (FragmentManager fm, Fragment f)
+		{
+			base.OnFragmentResumed (fm, f);
+			FragmentResumed?.Invoke (this, new FragmentEventArgs (f));
+		}
+
+		public class FragmentEventArgs : EventArgs
+		{
+			public FragmentEventArgs (Fragment fragment)
+			{
+				Fragment = fragment;
+			}
+
+			public Fragment Fragment { get; }
+		}
+	}
 }

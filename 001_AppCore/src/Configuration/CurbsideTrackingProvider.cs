@@ -1,0 +1,6 @@
+namespace AppCore.Configuration
+{
+	public enum CurbsideTrackingProvider
+	{
+	}
+}

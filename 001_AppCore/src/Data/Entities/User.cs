@@ -1,0 +1,6 @@
+namespace AppCore.Data.Entities
+{
+    public class User
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AppCore.Data.Repositories
+{
+    public interface IKeyValueStore
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AppCore.Logging
+{
+    public interface IAnalyticsDispatcher
+    {
+    }
+}

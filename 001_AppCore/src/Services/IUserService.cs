@@ -1,0 +1,6 @@
+namespace AppCore.Services
+{
+    public interface IUserService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AppCoreUI.Droid.Views
+{
+	public enum TransitionNavigationHint
+	{
+	}
+}
