@@ -59,37 +59,21 @@ namespace MvvmCross.Commands
     {
         private readonly Func<T, CancellationToken, Task> _execute;
         private readonly Func<T, bool> _canExecute;
-        private readonly bool _allowConcurrentExecutions;
-        private int _running;
 
         public MvxAsyncCommand(Func<T, CancellationToken, Task> execute, Func<T, bool> canExecute = null, bool allowConcurrentExecutions = false)
         {
             _execute = execute;
             _canExecute = canExecute;
-            _allowConcurrentExecutions = allowConcurrentExecutions;
         }
 
         public event EventHandler CanExecuteChanged;
 
-        public bool CanExecute(object parameter) => (_allowConcurrentExecutions || _running == 0) && (_canExecute?.Invoke((T)parameter) ?? true);
+        public bool CanExecute(object parameter) => _canExecute?.Invoke((T)parameter) ?? true;
 
         public void Execute(object parameter) => _ = ExecuteAsync(parameter);
 
         /// <summary>Runs ExecuteAsyncImpl when CanExecute allows it.</summary>
-        public async Task ExecuteAsync(object parameter = null)
-        {
-            if (!CanExecute(parameter))
-                return;
-            _running++;
-            try
-            {
-                await ExecuteAsyncImpl(parameter);
-            }
-            finally
-            {
-                _running--;
-            }
-        }
+        public Task ExecuteAsync(object parameter = null) => CanExecute(parameter) ? ExecuteAsyncImpl(parameter) : Task.CompletedTask;
 
         protected virtual Task ExecuteAsyncImpl(object parameter) => _execute((T)parameter, CancellationToken.None);
     }
@@ -107,7 +91,6 @@ namespace MvvmCross.ViewModels
 {
     public interface IMvxViewModel
     {
-        Task Initialize();
     }
 
     public interface IMvxViewModel<TParameter> : IMvxViewModel
