@@ -18,9 +18,7 @@ namespace AppCore.Configuration
             get
             {
                 // Maps the "Language" type key to the "language" file, built fresh on each read.
-                var dictionary = new Dictionary<string, string>();
-                dictionary.Add("Language", "language");
-                return dictionary;
+                return new Dictionary<string, string> { { "Language", "language" } };
             }
         }
     }
