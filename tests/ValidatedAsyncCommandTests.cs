@@ -14,7 +14,7 @@ public class ValidatedAsyncCommandTests
     [Fact]
     public async Task FailingResultWithPayloadGoesToOnErrorAndDoesNotRun()
     {
-        var payload = new UserMessagePayload { Message = "Enter a city" };
+        var payload = new UserMessagePayload();
 
         await Command(new CommandValidationResult { IsValid = false, ErrorPayload = payload }).ExecuteAsync("Springfield");
 
